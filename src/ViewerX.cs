@@ -1,0 +1,491 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using Microsoft.Win32;
+namespace ViewerX 
+{
+	/// <summary>
+	/// With no class interface, COM sees only the event interface this type implements.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _INorneLorVNCViewerEvents_SinkHelper : ViewerX._INorneLorVNCViewerEvents 
+	{
+		/// <summary>
+		/// Each sink carries exactly one non-null delegate. COM calls every method on every advised
+		/// sink, so the null checks below are what make a sink forward only the event it was
+		/// created for.
+		/// </summary>
+		public _INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler m_ConnectionAcceptedDelegate;
+		public _INorneLorVNCViewerEvents_RequestHideEventHandler m_RequestHideDelegate;
+		public _INorneLorVNCViewerEvents_RequestShowEventHandler m_RequestShowDelegate;
+		public _INorneLorVNCViewerEvents_ConnectingEventHandler m_ConnectingDelegate;
+		public _INorneLorVNCViewerEvents_ScreenUpdatedEventHandler m_ScreenUpdatedDelegate;
+		public _INorneLorVNCViewerEvents_ServerDimensionEventHandler m_ServerDimensionDelegate;
+		public _INorneLorVNCViewerEvents_DisconnectedEventHandler m_DisconnectedDelegate;
+		public _INorneLorVNCViewerEvents_ConnectedEventHandler m_ConnectedDelegate;
+		/// <summary>
+		/// Cookie returned by Advise; Unadvise needs it to detach this sink.
+		/// </summary>
+		public Int32 m_dwCookie;
+		public void ConnectionAccepted(String a)
+		{
+			if (m_ConnectionAcceptedDelegate != null)
+			{
+				m_ConnectionAcceptedDelegate(a);
+				return;
+			}
+		} // ConnectionAccepted
+
+		public void RequestHide()
+		{
+			if (m_RequestHideDelegate != null)
+			{
+				m_RequestHideDelegate();
+				return;
+			}
+		} // RequestHide
+
+		public void RequestShow()
+		{
+			if (m_RequestShowDelegate != null)
+			{
+				m_RequestShowDelegate();
+				return;
+			}
+		} // RequestShow
+
+		public void Connecting()
+		{
+			if (m_ConnectingDelegate != null)
+			{
+				m_ConnectingDelegate();
+				return;
+			}
+		} // Connecting
+
+		public void ScreenUpdated()
+		{
+			if (m_ScreenUpdatedDelegate != null)
+			{
+				m_ScreenUpdatedDelegate();
+				return;
+			}
+		} // ScreenUpdated
+
+		public void ServerDimension(Int32 a, Int32 b)
+		{
+			if (m_ServerDimensionDelegate != null)
+			{
+				m_ServerDimensionDelegate(a, b);
+				return;
+			}
+		} // ServerDimension
+
+		public void Disconnected()
+		{
+			if (m_DisconnectedDelegate != null)
+			{
+				m_DisconnectedDelegate();
+				return;
+			}
+		} // Disconnected
+
+		public void Connected()
+		{
+			if (m_ConnectedDelegate != null)
+			{
+				m_ConnectedDelegate();
+				return;
+			}
+		} // Connected
+
+		/// <summary>
+		/// Starts with no handler and a zero cookie; the provider sets both right after Advise.
+		/// </summary>
+		internal _INorneLorVNCViewerEvents_SinkHelper() 
+		{
+			m_dwCookie = 0;
+			m_ConnectionAcceptedDelegate = null;
+			m_RequestHideDelegate = null;
+			m_RequestShowDelegate = null;
+			m_ConnectingDelegate = null;
+			m_ScreenUpdatedDelegate = null;
+			m_ServerDimensionDelegate = null;
+			m_DisconnectedDelegate = null;
+			m_ConnectedDelegate = null;
+		} // _INorneLorVNCViewerEvents_SinkHelper
+	} // _INorneLorVNCViewerEvents_SinkHelper
+
+	internal sealed partial class _INorneLorVNCViewerEvents_EventProvider : ViewerX._INorneLorVNCViewerEvents_Event,IDisposable 
+	{
+		UCOMIConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// One sink per subscribed handler, in subscription order, across all event kinds.
+		/// </summary>
+		ArrayList m_aEventSinkHelpers;
+		UCOMIConnectionPoint m_ConnectionPoint;
+		/// <summary>
+		/// Runs only when no connection point is held, and starts a fresh, empty sink list.
+		/// </summary>
+		void Init() 
+		{
+			UCOMIConnectionPoint tmp = null;
+			Guid tmp2 = new Guid(0x301C38CE, 0x584C, 0x4E08, 0xA5, 0x45, 0x14, 0x0A, 0x08, 0x89, 0x2F, 0xB0);
+			// The identifier passed here selects which of the container's connection points the
+			// sinks are advised on. The lookup happens on the first add, not in the constructor.
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
+			m_ConnectionPoint = tmp;
+			m_aEventSinkHelpers = new ArrayList();
+		} // Init
+
+		public void add_ConnectionAccepted(_INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler eh)
+		{
+			// Locking on this serializes adds and removes for all events, including the lazy Init
+			// and the release after the last removal.
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				// Advise runs before the delegate is stored, so an event raised in between reaches
+				// a sink whose delegate is still null, and the null check drops it.
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_ConnectionAcceptedDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_ConnectionAccepted
+
+		public void remove_ConnectionAccepted(_INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					// Delegates compare equal by target and method. A handler added twice
+					// therefore has two sinks, and each call removes only the first match.
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectionAcceptedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectionAcceptedDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						// The sink leaves the list before Unadvise, and the loop breaks right
+						// after, so the shifted indices are never read again.
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						// tmp holds the count taken before RemoveAt, so a value of 1 means the
+						// sink just removed was the last one. The connection point is then
+						// released, both it and the sink list are cleared, and the next add calls
+						// Init again. For example, with one handler subscribed the count is 1, and
+						// removing that handler drops the connection point entirely.
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_ConnectionAccepted
+
+		/// <summary>
+		/// Same pattern as ConnectionAccepted: each handler gets its own sink and COM connection,
+		/// holding only this event's delegate.
+		/// </summary>
+		public void add_RequestHide(_INorneLorVNCViewerEvents_RequestHideEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_RequestHideDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_RequestHide
+
+		public void remove_RequestHide(_INorneLorVNCViewerEvents_RequestHideEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_RequestHide
+
+		public void add_RequestShow(_INorneLorVNCViewerEvents_RequestShowEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_RequestShowDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_RequestShow
+
+		public void remove_RequestShow(_INorneLorVNCViewerEvents_RequestShowEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_RequestShow
+
+		public void add_Connecting(_INorneLorVNCViewerEvents_ConnectingEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_ConnectingDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_Connecting
+
+		public void remove_Connecting(_INorneLorVNCViewerEvents_ConnectingEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_Connecting
+
+		public void add_ScreenUpdated(_INorneLorVNCViewerEvents_ScreenUpdatedEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_ScreenUpdatedDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_ScreenUpdated
+
+		public void remove_ScreenUpdated(_INorneLorVNCViewerEvents_ScreenUpdatedEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_ScreenUpdated
+
+		public void add_ServerDimension(_INorneLorVNCViewerEvents_ServerDimensionEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_ServerDimensionDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_ServerDimension
+
+		public void remove_ServerDimension(_INorneLorVNCViewerEvents_ServerDimensionEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_ServerDimension
+
+		public void add_Disconnected(_INorneLorVNCViewerEvents_DisconnectedEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_DisconnectedDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_Disconnected
+
+		public void remove_Disconnected(_INorneLorVNCViewerEvents_DisconnectedEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_Disconnected
+
+		public void add_Connected(_INorneLorVNCViewerEvents_ConnectedEventHandler eh)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
+				Int32 tmp2 = 0;
+				m_ConnectionPoint.Advise(tmp, out tmp2);
+				tmp.m_dwCookie = tmp2;
+				tmp.m_ConnectedDelegate = eh;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+		} // add_Connected
+
+		public void remove_Connected(_INorneLorVNCViewerEvents_ConnectedEventHandler eh)
+		{
+			lock (this)
+			{
+				Int32 tmp = m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < tmp; i++)
+				{
+					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate.Equals(eh)))
+					{
+						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						if (tmp <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		} // remove_Connected
+
+		/// <summary>
+		/// Only stores the container; no COM call is made until a handler is added.
+		/// </summary>
+		public _INorneLorVNCViewerEvents_EventProvider(Object container) 
+		{
+			// The cast throws InvalidCastException if the object does not implement the connection
+			// point container interface.
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+		} // _INorneLorVNCViewerEvents_EventProvider
+
+		#region 'IDisposable Members'
+		public void Dispose()
+		{
+			// SuppressFinalize after the explicit call keeps the finalizer from running a second
+			// time.
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+		#endregion
+	} // _INorneLorVNCViewerEvents_EventProvider
+
+} // ViewerX
