@@ -3,41 +3,32 @@ namespace ViewerX {
     
     
     /// <summary>
-    /// TypeLibType 16 marks these delegates hidden; one delegate per event in
-    /// _INorneLorVNCViewerEvents, with the same signature.
+    /// One delegate per event in _INorneLorVNCViewerEvents, with the same signature.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_ConnectedEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_DisconnectedEventHandler();
 
     /// <summary>
     /// Width and height in pixels of the remote screen, as reported by the component.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_ServerDimensionEventHandler([System.Runtime.InteropServices.InAttribute()] int nWidth, [System.Runtime.InteropServices.InAttribute()] int nHeight);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_ScreenUpdatedEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_ConnectingEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_RequestShowEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_RequestHideEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrServerAddress);
 
@@ -94,6 +85,30 @@ namespace ViewerX {
     }
 
     /// <summary>
+    /// Numbers of LocalCursor, as the component assigns them.
+    /// </summary>
+    public enum CursorTrackingMode {
+    }
+
+    /// <summary>
+    /// Numbers of ProxyType, as the component assigns them.
+    /// </summary>
+    public enum ConnectionProxyType {
+    }
+
+    /// <summary>
+    /// Numbers of ConnectionBar, as the component assigns them.
+    /// </summary>
+    public enum ConnectionBarMode {
+    }
+
+    /// <summary>
+    /// Returned by INorneLorVNCViewer.AdvancedSettings.
+    /// </summary>
+    public interface IScVxAdvancedSettings {
+    }
+
+    /// <summary>
     /// Event sink for the viewer; InterfaceIsIDispatch means events arrive by DispId, so the
     /// numbers 1–8 must match what the component fires, not the method order.
     /// </summary>
@@ -130,6 +145,30 @@ namespace ViewerX {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         void ConnectionAccepted([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrServerAddress);
+    }
+
+    /// <summary>
+    /// The viewer's events as .NET events. When a handler is added, the runtime finds the provider
+    /// through ComEventInterfaceAttribute and constructs it with the component object.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_INorneLorVNCViewerEvents), typeof(_INorneLorVNCViewerEvents_EventProvider))]
+    public interface _INorneLorVNCViewerEvents_Event {
+        
+        event _INorneLorVNCViewerEvents_ConnectedEventHandler Connected;
+        
+        event _INorneLorVNCViewerEvents_DisconnectedEventHandler Disconnected;
+        
+        event _INorneLorVNCViewerEvents_ServerDimensionEventHandler ServerDimension;
+        
+        event _INorneLorVNCViewerEvents_ScreenUpdatedEventHandler ScreenUpdated;
+        
+        event _INorneLorVNCViewerEvents_ConnectingEventHandler Connecting;
+        
+        event _INorneLorVNCViewerEvents_RequestShowEventHandler RequestShow;
+        
+        event _INorneLorVNCViewerEvents_RequestHideEventHandler RequestHide;
+        
+        event _INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler ConnectionAccepted;
     }
 
     /// <summary>

@@ -477,6 +477,34 @@ namespace ViewerX
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
 		} // _INorneLorVNCViewerEvents_EventProvider
 
+		event _INorneLorVNCViewerEvents_ConnectedEventHandler _INorneLorVNCViewerEvents_Event.Connected { add { add_Connected(value); } remove { remove_Connected(value); } }
+		event _INorneLorVNCViewerEvents_DisconnectedEventHandler _INorneLorVNCViewerEvents_Event.Disconnected { add { add_Disconnected(value); } remove { remove_Disconnected(value); } }
+		event _INorneLorVNCViewerEvents_ServerDimensionEventHandler _INorneLorVNCViewerEvents_Event.ServerDimension { add { add_ServerDimension(value); } remove { remove_ServerDimension(value); } }
+		event _INorneLorVNCViewerEvents_ScreenUpdatedEventHandler _INorneLorVNCViewerEvents_Event.ScreenUpdated { add { add_ScreenUpdated(value); } remove { remove_ScreenUpdated(value); } }
+		event _INorneLorVNCViewerEvents_ConnectingEventHandler _INorneLorVNCViewerEvents_Event.Connecting { add { add_Connecting(value); } remove { remove_Connecting(value); } }
+		event _INorneLorVNCViewerEvents_RequestShowEventHandler _INorneLorVNCViewerEvents_Event.RequestShow { add { add_RequestShow(value); } remove { remove_RequestShow(value); } }
+		event _INorneLorVNCViewerEvents_RequestHideEventHandler _INorneLorVNCViewerEvents_Event.RequestHide { add { add_RequestHide(value); } remove { remove_RequestHide(value); } }
+		event _INorneLorVNCViewerEvents_ConnectionAcceptedEventHandler _INorneLorVNCViewerEvents_Event.ConnectionAccepted { add { add_ConnectionAccepted(value); } remove { remove_ConnectionAccepted(value); } }
+
+		/// <summary>
+		/// Detaches every sink still advised and releases the connection point, as remove_X does
+		/// for the last sink. With no connection point held there is nothing to do.
+		/// </summary>
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_INorneLorVNCViewerEvents_SinkHelper sink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		} // Finalize
+
 		#region 'IDisposable Members'
 		public void Dispose()
 		{
