@@ -6,7 +6,7 @@ using ViewerX.Stubs;
 using Xunit;
 namespace ViewerX.Tests
 {
-	public class EventProviderTests
+	public class EventProviderTests : IDisposable
 	{
 		readonly ViewerComponent m_Component = new ViewerComponent();
 		readonly List<string> m_Log = new List<string>();
@@ -20,6 +20,14 @@ namespace ViewerX.Tests
 			ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(_INorneLorVNCViewerEvents_Event), typeof(ComEventInterfaceAttribute));
 			m_Viewer = (_INorneLorVNCViewerEvents_Event)Activator.CreateInstance(attribute.EventProvider, m_Component);
 		} // EventProviderTests
+
+		/// <summary>
+		/// Releases the connection point that a test left held, before the runtime finalizes it.
+		/// </summary>
+		public void Dispose()
+		{
+			((IDisposable)m_Viewer).Dispose();
+		} // Dispose
 
 		void OnConnected()
 		{
