@@ -161,7 +161,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					// Delegates compare equal by target and method. A handler added twice
@@ -213,7 +213,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate.Equals(eh)))
@@ -252,7 +252,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate.Equals(eh)))
@@ -291,7 +291,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate.Equals(eh)))
@@ -330,7 +330,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate.Equals(eh)))
@@ -369,7 +369,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate.Equals(eh)))
@@ -408,7 +408,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate.Equals(eh)))
@@ -447,7 +447,7 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = m_aEventSinkHelpers.Count;
+				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (Int32 i = 0; i < tmp; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate.Equals(eh)))

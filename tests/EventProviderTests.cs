@@ -120,6 +120,7 @@ namespace ViewerX.Tests
 		[Fact]
 		public void RemovingAHandlerNeverAddedChangesNothing()
 		{
+			m_Viewer.Disconnected -= OnDisconnected;
 			m_Viewer.Connected += OnConnected;
 			m_Viewer.Disconnected -= OnDisconnected;
 			m_Viewer.Connected -= () => m_Log.Add("never added");
