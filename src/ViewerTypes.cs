@@ -115,7 +115,7 @@ namespace ViewerX {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("301C38CE-584C-4E08-A545-140A08892FB0")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _INorneLorVNCViewerEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -178,7 +178,7 @@ namespace ViewerX {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("82B3A16E-4E01-467E-AED4-198EA092D3AF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface INorneLorVNCViewer2 {
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
