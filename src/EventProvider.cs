@@ -129,12 +129,10 @@ namespace ViewerX
 		/// </summary>
 		void Init() 
 		{
-			UCOMIConnectionPoint tmp = null;
-			Guid tmp2 = new Guid(0x301C38CE, 0x584C, 0x4E08, 0xA5, 0x45, 0x14, 0x0A, 0x08, 0x89, 0x2F, 0xB0);
+			Guid iid = typeof(_INorneLorVNCViewerEvents).GUID;
 			// The identifier passed here selects which of the container's connection points the
 			// sinks are advised on. The lookup happens on the first add, not in the constructor.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		} // Init
 
