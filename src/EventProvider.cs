@@ -144,14 +144,12 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
 				// Advise runs before the delegate is stored, so an event raised in between reaches
 				// a sink whose delegate is still null, and the null check drops it.
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_ConnectionAcceptedDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_ConnectionAcceptedDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_ConnectionAccepted
 
@@ -198,12 +196,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_RequestHideDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_RequestHideDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_RequestHide
 
@@ -237,12 +233,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_RequestShowDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_RequestShowDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_RequestShow
 
@@ -276,12 +270,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_ConnectingDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_ConnectingDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_Connecting
 
@@ -315,12 +307,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_ScreenUpdatedDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_ScreenUpdatedDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_ScreenUpdated
 
@@ -354,12 +344,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_ServerDimensionDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_ServerDimensionDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_ServerDimension
 
@@ -393,12 +381,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_DisconnectedDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_DisconnectedDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_Disconnected
 
@@ -432,12 +418,10 @@ namespace ViewerX
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_INorneLorVNCViewerEvents_SinkHelper tmp = new _INorneLorVNCViewerEvents_SinkHelper();
-				Int32 tmp2 = 0;
-				m_ConnectionPoint.Advise(tmp, out tmp2);
-				tmp.m_dwCookie = tmp2;
-				tmp.m_ConnectedDelegate = eh;
-				m_aEventSinkHelpers.Add(tmp);
+				_INorneLorVNCViewerEvents_SinkHelper sink = new _INorneLorVNCViewerEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_ConnectedDelegate = eh;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		} // add_Connected
 
