@@ -157,8 +157,8 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					// Delegates compare equal by target and method. A handler added twice
 					// therefore has two sinks, and each call removes only the first match.
@@ -169,12 +169,12 @@ namespace ViewerX
 						// after, so the shifted indices are never read again.
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						// tmp holds the count taken before RemoveAt, so a value of 1 means the
+						// count was taken before RemoveAt, so a value of 1 means the
 						// sink just removed was the last one. The connection point is then
 						// released, both it and the sink list are cleared, and the next add calls
 						// Init again. For example, with one handler subscribed the count is 1, and
 						// removing that handler drops the connection point entirely.
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -207,15 +207,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestHideDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -244,15 +244,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_RequestShowDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -281,15 +281,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectingDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -318,15 +318,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ScreenUpdatedDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -355,15 +355,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ServerDimensionDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -392,15 +392,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_DisconnectedDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -429,15 +429,15 @@ namespace ViewerX
 		{
 			lock (this)
 			{
-				Int32 tmp = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				for (Int32 i = 0; i < tmp; i++)
+				Int32 count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				for (Int32 i = 0; i < count; i++)
 				{
 					if ((((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate != null) && (((_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_ConnectedDelegate.Equals(eh)))
 					{
 						_INorneLorVNCViewerEvents_SinkHelper sink = (_INorneLorVNCViewerEvents_SinkHelper)(m_aEventSinkHelpers[i]);
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-						if (tmp <= 1)
+						if (count <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
