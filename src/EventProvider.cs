@@ -27,11 +27,11 @@ namespace ViewerX
 		/// Cookie returned by Advise; Unadvise needs it to detach this sink.
 		/// </summary>
 		public Int32 m_dwCookie;
-		public void ConnectionAccepted(String a)
+		public void ConnectionAccepted(String bstrServerAddress)
 		{
 			if (m_ConnectionAcceptedDelegate != null)
 			{
-				m_ConnectionAcceptedDelegate(a);
+				m_ConnectionAcceptedDelegate(bstrServerAddress);
 				return;
 			}
 		} // ConnectionAccepted
@@ -72,11 +72,11 @@ namespace ViewerX
 			}
 		} // ScreenUpdated
 
-		public void ServerDimension(Int32 a, Int32 b)
+		public void ServerDimension(Int32 nWidth, Int32 nHeight)
 		{
 			if (m_ServerDimensionDelegate != null)
 			{
-				m_ServerDimensionDelegate(a, b);
+				m_ServerDimensionDelegate(nWidth, nHeight);
 				return;
 			}
 		} // ServerDimension
